@@ -24,9 +24,12 @@ namespace StandIns {
             }
         }
         
-        public static void Detach(AxHost host, BDEmrXControl control) {
+        public static void Detach(AxHost host, object control) {
             typeof(AxHost).GetMethod("DetachSink", Members).Invoke(host, null);
-            control.Sink = null;
+            BDEmrXControl standIn = control as BDEmrXControl;
+            if ((standIn != null)) {
+                standIn.Sink = null;
+            }
             typeof(AxHost).GetField("instance", Members).SetValue(host, null);
         }
     }
