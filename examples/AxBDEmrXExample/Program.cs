@@ -17,7 +17,7 @@ static class Program
         using (var ax = new AxBDEmrX())
         {
             try { Console.WriteLine(ax.Caption); }
-            catch (AxHost.InvalidActiveXStateException e) { Console.WriteLine("before attaching: " + e.Message); }
+            catch (AxHost.InvalidActiveXStateException e) { Console.WriteLine("before attaching: " + e); }
 
             var control = new BDEmrXControl();
             ComHost.Attach(ax, control);
