@@ -106,6 +106,24 @@ public class JobTests
             int success;
             Assert.Equal(content, a.Ax.SaveDocContentBase64(0, 1, out success, 0));
             Assert.Equal(1, success);
+
+            // In a combined view the document chosen for editing takes the edits and alone is saved.
+            var saved = new List<string>();
+            a.Ax.OnSaveEmrDoc += (s, e) => { saved.Add(e.theDocID + ":" + Encoding.UTF8.GetString(Convert.FromBase64String(e.base64EmrDocData))); e.success = 1; };
+            a.Ax.Show_CombinToOne_EmrDoc_Init("ZY1", 0, 0, 1, "", 210, 297, 1, 20, 20, 20, 20, 10, 0, "", 0, 1, 0, 0);
+            a.Ax.Append_CombinToOne_EmrDoc("D1", "Day 1", Attached.Base64("fever"), 1, 0);
+            a.Ax.Append_CombinToOne_EmrDoc("D2", "Day 2", Attached.Base64("better"), 1, 0);
+            Assert.Equal("", a.Ax.Edit_CombinToOne_EmrDoc("D2", 1, "", "", 1, "", "", 0, "", "", "", 0));
+            a.Ax.InsertTextW("much ");
+            a.Ax.ScrollEditor_To_CombinDoc("D1");
+            Assert.Equal("D1", a.Ax.Get_DocID_At_CurrentCursor());
+            Assert.Equal("", a.Ax.PerformSave());
+            a.Ax.RefuseXiuDing();
+            Assert.Equal("", a.Ax.PerformSave());
+            Assert.Equal(new[] { "D2:much better", "D2:better" }, saved);
+            Assert.Equal(2, a.Ax.GetFormCount());
+            a.Ax.Show_TempDoc(content, 1, "T1", "Template", 1, 0, 0, "", 210, 297, 1, 20, 20, 20, 20, 10, "");
+            Assert.Equal(1, a.Ax.GetFormCount());
         }
     }
 

@@ -43,6 +43,8 @@ namespace StandIns {
         private readonly Dictionary<int, string> popupItems = new Dictionary<int, string>();
         private readonly Dictionary<string, int> menuVisible = new Dictionary<string, int>();
         private readonly List<string> combinedDocIds = new List<string>();
+        // where each combined document begins in text; Edit moves those after an edit
+        private readonly List<int> combinedStarts = new List<int>();
         // width, height, portrait, left, right, top, bottom, header top, clear print, first page, face
         private readonly int[] paper = { 210, 297, 1, 20, 20, 20, 20, 10, 0, 1, 0 };
         private string docKind = "", zhuYuanNo = "", docId = "", pageHeaderData = "", structQuery = "", fontName = "";
@@ -100,7 +102,21 @@ namespace StandIns {
             if ((this.allowEdit == false)) {
                 return false;
             }
+            // A combined document's start moves only past the part that changes: the ends that
+            // the old and the new text share are left out of it.
+            int same = 0, sameEnd = 0;
+            while (((same < length) && (same < insert.Length) && (this.text[start + same] == insert[same]))) {
+                same++;
+            }
+            while ((((same + sameEnd) < length) && ((same + sameEnd) < insert.Length) && (this.text[start + length - 1 - sameEnd] == insert[insert.Length - 1 - sameEnd]))) {
+                sameEnd++;
+            }
             this.text.Remove(start, length).Insert(start, insert);
+            for (int i = 0; (i < this.combinedStarts.Count); i++) {
+                if ((this.combinedStarts[i] > (start + same))) {
+                    this.combinedStarts[i] = Math.Max(this.combinedStarts[i] - (length - same - sameEnd), start + same) + (insert.Length - same - sameEnd);
+                }
+            }
             this.selStart = start;
             this.selLength = 0;
             this.caret = start + insert.Length;
@@ -149,6 +165,8 @@ namespace StandIns {
             this.elements.Clear();
             this.current = null;
             paperValues.CopyTo(this.paper, 0);
+            this.combinedDocIds.Clear();
+            this.combinedStarts.Clear();
             this.Settings["IsModified"] = 0;
         }
         
@@ -268,10 +286,22 @@ namespace StandIns {
             if ((content == null)) {
                 return "the document of " + docID + " is not base64";
             }
+            this.combinedStarts.Add(this.text.Length + ((this.text.Length > 0) ? 1 : 0));
             this.text.Append((this.text.Length > 0) ? "\n" : "").Append(content);
             this.combinedDocIds.Add(docID);
             this.docId = docID;
             return "";
+        }
+        
+        /// <summary>The shown document, or in a combined view the one that docId names.</summary>
+        private string DocumentText() {
+            int index = this.combinedDocIds.IndexOf(this.docId);
+            if ((index < 0)) {
+                return this.text.ToString();
+            }
+            int start = this.combinedStarts[index];
+            int end = ((index + 1) < this.combinedStarts.Count) ? (this.combinedStarts[index + 1] - 1) : this.text.Length;
+            return this.text.ToString(start, Math.Max(0, end - start));
         }
         
         private bool Valid() {
@@ -431,7 +461,6 @@ namespace StandIns {
         public string Show_CombinToOne_EmrDoc_Init(string theZhuYuanNo, int bAllowSaveAs, int bAllowExport, int allowPrint, string aAliasNameAndValue, int thePaperMMWidth, int thePaperMMHeight, int thePortraitOrientation, int thePaperMarginMM_Left, int thePaperMarginMM_Right, int thePaperMarginMM_Top, int thePaperMarginMM_Bottom, int theHeaderTopMargin, int thePageHeaderDataPosType, string thePageHeadFooter_DataInfo, int theDocClearPrint, int theFirstPageNo, int thePaperFaceOperation, int emrDocEditorBrowseMode) {
             this.Log("Show_CombinToOne_EmrDoc_Init", theZhuYuanNo, bAllowSaveAs, bAllowExport, allowPrint, aAliasNameAndValue, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeaderDataPosType, thePageHeadFooter_DataInfo, theDocClearPrint, theFirstPageNo, thePaperFaceOperation, emrDocEditorBrowseMode);
             this.Load("emr", "", "", 0, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, theDocClearPrint, theFirstPageNo, thePaperFaceOperation);
-            this.combinedDocIds.Clear();
             this.zhuYuanNo = theZhuYuanNo;
             this.pageHeaderData = thePageHeadFooter_DataInfo;
             this.mode = emrDocEditorBrowseMode;
@@ -464,6 +493,7 @@ namespace StandIns {
                 return "no combined document " + docID;
             }
             this.docId = docID;
+            this.MoveCaret(this.combinedStarts[this.combinedDocIds.IndexOf(docID)]);
             this.allowEdit = allowEdit != 0;
             this.xiuDing = isXiuDingMode != 0;
             this.xiuDingBase = this.text.ToString();
@@ -486,13 +516,14 @@ namespace StandIns {
         
         public string Get_DocID_At_CurrentCursor() {
             this.Log("Get_DocID_At_CurrentCursor");
-            return this.docId;
+            int index = this.combinedStarts.FindLastIndex(s => (s <= this.caret));
+            return (index < 0) ? this.docId : this.combinedDocIds[index];
         }
         
         public void ScrollEditor_To_CombinDoc(string targetDocID) {
             this.Log("ScrollEditor_To_CombinDoc", targetDocID);
             if (this.combinedDocIds.Contains(targetDocID)) {
-                this.docId = targetDocID;
+                this.MoveCaret(this.combinedStarts[this.combinedDocIds.IndexOf(targetDocID)]);
             }
         }
         
@@ -515,7 +546,7 @@ namespace StandIns {
                 return errInfoStr;
             }
             int success = 0;
-            string content = ToBase64(this.text.ToString());
+            string content = ToBase64(this.DocumentText());
             if (((this.Sink != null) && (this.docKind == "emr"))) {
                 this.Sink.OnSaveEmrDoc(this.zhuYuanNo, this.docId, content, out success);
             }
@@ -535,7 +566,7 @@ namespace StandIns {
         public string SaveDocContentBase64(int bSaveStructurData, int checkEmrDocValid, out int success, int bClearUnDo) {
             this.Log("SaveDocContentBase64", bSaveStructurData, checkEmrDocValid, bClearUnDo);
             success = ((checkEmrDocValid != 0) && (this.Valid() == false)) ? 0 : 1;
-            return (success == 1) ? ToBase64(this.text.ToString()) : "";
+            return (success == 1) ? ToBase64(this.DocumentText()) : "";
         }
         
         public string SaveEmrDocHeaderContentToBase64() {
