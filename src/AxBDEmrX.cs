@@ -1991,8 +1991,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertOrModifyElectronicSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertOrModifyElectronicSignature(electronicSignatureBasicElementAliasName, electronicSignatureImgAliasName, jpegImgContentBase64, textBeforeImg_OnInsertPic, textAfterImg_OnInsertPic);
-            return retVal;
+            return this.ocx.InsertOrModifyElectronicSignature(electronicSignatureBasicElementAliasName, electronicSignatureImgAliasName, jpegImgContentBase64, textBeforeImg_OnInsertPic, textAfterImg_OnInsertPic);
         }
         
         /// <summary>
@@ -2003,8 +2002,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetParaPureText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetParaPureText(getByParaID, paraID, paraName);
-            return retVal;
+            return this.ocx.GetParaPureText(getByParaID, paraID, paraName);
         }
         
         /// <summary>
@@ -2015,8 +2013,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBeforeCursorText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetBeforeCursorText(iMaxCharCount);
-            return retVal;
+            return this.ocx.GetBeforeCursorText(iMaxCharCount);
         }
         
         /// <summary>
@@ -2037,8 +2034,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("hasSetStructQuertContidion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.hasSetStructQuertContidion();
-            return retVal;
+            return this.ocx.hasSetStructQuertContidion();
         }
         
         /// <summary>
@@ -2072,8 +2068,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Append_CombinToOne_EmrDoc_FastAndNotFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Append_CombinToOne_EmrDoc_FastAndNotFormat(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
-            return retVal;
+            return this.ocx.Append_CombinToOne_EmrDoc_FastAndNotFormat(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
         }
         
         /// <summary>
@@ -2084,8 +2079,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Append_CombinToOne_EmrDoc_NewpageNo_FastAndNotFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Append_CombinToOne_EmrDoc_NewpageNo_FastAndNotFormat(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
-            return retVal;
+            return this.ocx.Append_CombinToOne_EmrDoc_NewpageNo_FastAndNotFormat(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
         }
         
         /// <summary>
@@ -2118,8 +2112,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPureTextFromDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetPureTextFromDoc(theDocContentBase64);
-            return retVal;
+            return this.ocx.GetPureTextFromDoc(theDocContentBase64);
         }
         
         /// <summary>
@@ -2130,8 +2123,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LocateTo_Image_By_ImageAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.LocateTo_Image_By_ImageAliasName(imageAliasName);
-            return retVal;
+            return this.ocx.LocateTo_Image_By_ImageAliasName(imageAliasName);
         }
         
         /// <summary>
@@ -2143,8 +2135,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ModifyCurrentImageByImageAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ModifyCurrentImageByImageAliasName(jpegImgContentBase64);
-            return retVal;
+            return this.ocx.ModifyCurrentImageByImageAliasName(jpegImgContentBase64);
         }
         
         /// <summary>
@@ -2155,8 +2146,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChangeCurrentComplexElementColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ChangeCurrentComplexElementColor(newColor);
-            return retVal;
+            return this.ocx.ChangeCurrentComplexElementColor(newColor);
         }
         
         /// <summary>
@@ -2167,8 +2157,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChangeCurrentBasicElementColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ChangeCurrentBasicElementColor(newColor);
-            return retVal;
+            return this.ocx.ChangeCurrentBasicElementColor(newColor);
         }
         
         /// <summary>
@@ -2178,8 +2167,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChangeComplexElementContentByIdxCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ChangeComplexElementContentByIdxCaption(complexElementID, newIdxCaption);
-            return retVal;
+            return this.ocx.ChangeComplexElementContentByIdxCaption(complexElementID, newIdxCaption);
         }
         
         /// <summary>
@@ -2190,8 +2178,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LocateToComplexElement_ByComplexElementID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.LocateToComplexElement_ByComplexElementID(complexElementID);
-            return retVal;
+            return this.ocx.LocateToComplexElement_ByComplexElementID(complexElementID);
         }
         
         /// <summary>
@@ -2202,8 +2189,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LocateToComplexElement_ByComplexElementIdAndAliasCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.LocateToComplexElement_ByComplexElementIdAndAliasCode(theComplexElementID, theComplexElementAliasCode);
-            return retVal;
+            return this.ocx.LocateToComplexElement_ByComplexElementIdAndAliasCode(theComplexElementID, theComplexElementAliasCode);
         }
         
         /// <summary>
@@ -2214,8 +2200,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LocateToBasicElement_inDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.LocateToBasicElement_inDoc(basicElementID, basicElementAliasCode, basicElementAliasName, locateOption, onlyLocateToStandBasicElement, complexElementID, complexElementAliasCode);
-            return retVal;
+            return this.ocx.LocateToBasicElement_inDoc(basicElementID, basicElementAliasCode, basicElementAliasName, locateOption, onlyLocateToStandBasicElement, complexElementID, complexElementAliasCode);
         }
         
         /// <summary>
@@ -2226,8 +2211,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MyExportToHtml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.MyExportToHtml(targetHtmlFile, headerHtmlStr);
-            return retVal;
+            return this.ocx.MyExportToHtml(targetHtmlFile, headerHtmlStr);
         }
         
         /// <summary>
@@ -2237,8 +2221,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetComplexElementIdxCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetComplexElementIdxCaption(complexElementID);
-            return retVal;
+            return this.ocx.GetComplexElementIdxCaption(complexElementID);
         }
         
         /// <summary>
@@ -2249,8 +2232,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetBasicElementTextByIdAndAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SetBasicElementTextByIdAndAliasName(elementID, elementAliasName, elementText);
-            return retVal;
+            return this.ocx.SetBasicElementTextByIdAndAliasName(elementID, elementAliasName, elementText);
         }
         
         /// <summary>
@@ -2260,8 +2242,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChangeComplexElementContentToNewText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ChangeComplexElementContentToNewText(complexElementID, newContentText);
-            return retVal;
+            return this.ocx.ChangeComplexElementContentToNewText(complexElementID, newContentText);
         }
         
         /// <summary>
@@ -2282,8 +2263,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBasicSelectElementItemList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetBasicSelectElementItemList(basicElementID);
-            return retVal;
+            return this.ocx.GetBasicSelectElementItemList(basicElementID);
         }
         
         /// <summary>
@@ -2293,8 +2273,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetComlexElementIdxById", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetComlexElementIdxById(complexElementID);
-            return retVal;
+            return this.ocx.GetComlexElementIdxById(complexElementID);
         }
         
         /// <summary>
@@ -2304,8 +2283,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetComlexElementCurCaptionById", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetComlexElementCurCaptionById(complexElementID);
-            return retVal;
+            return this.ocx.GetComlexElementCurCaptionById(complexElementID);
         }
         
         /// <summary>
@@ -2316,8 +2294,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Edit_CombinToOne_EmrDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Edit_CombinToOne_EmrDoc(docID, allowEdit, notAllowEditMsg, aliasNameAndValue, isXiuDingMode, xiuDingPeopleID, xiuDingPeopleName, saveStructDataToDb, targetDbAdoConnectingStr, targetTableName_Emr_DOCSTRUCT, targetTableName_EMR_DOCPARATEXT, emrDocEditorBrowseMode);
-            return retVal;
+            return this.ocx.Edit_CombinToOne_EmrDoc(docID, allowEdit, notAllowEditMsg, aliasNameAndValue, isXiuDingMode, xiuDingPeopleID, xiuDingPeopleName, saveStructDataToDb, targetDbAdoConnectingStr, targetTableName_Emr_DOCSTRUCT, targetTableName_EMR_DOCPARATEXT, emrDocEditorBrowseMode);
         }
         
         /// <summary>
@@ -2349,8 +2326,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SwitchPageHeaderFooterEditor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SwitchPageHeaderFooterEditor(newDocIdx);
-            return retVal;
+            return this.ocx.SwitchPageHeaderFooterEditor(newDocIdx);
         }
         
         /// <summary>
@@ -2372,8 +2348,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DirectModifyDocID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.DirectModifyDocID(szOldDocID, szNewDocID);
-            return retVal;
+            return this.ocx.DirectModifyDocID(szOldDocID, szNewDocID);
         }
         
         /// <summary>
@@ -2384,8 +2359,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Get_DocID_At_CurrentCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Get_DocID_At_CurrentCursor();
-            return retVal;
+            return this.ocx.Get_DocID_At_CurrentCursor();
         }
         
         /// <summary>
@@ -2417,8 +2391,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCustomProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCustomProperty(propertyName);
-            return retVal;
+            return this.ocx.GetCustomProperty(propertyName);
         }
         
         /// <summary>
@@ -2449,8 +2422,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteParagraphContent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.DeleteParagraphContent(paragraphID);
-            return retVal;
+            return this.ocx.DeleteParagraphContent(paragraphID);
         }
         
         /// <summary>
@@ -2460,8 +2432,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetComplexElementItemContent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetComplexElementItemContent(complexElementID, itemCaption);
-            return retVal;
+            return this.ocx.GetComplexElementItemContent(complexElementID, itemCaption);
         }
         
         /// <summary>
@@ -2472,8 +2443,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertJpegFromStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InsertJpegFromStream(jpegImgContentBase64, newImageAliasNameStr);
-            return retVal;
+            return this.ocx.InsertJpegFromStream(jpegImgContentBase64, newImageAliasNameStr);
         }
         
         /// <summary>
@@ -2483,8 +2453,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertInnerTypeDataAtCusror", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertInnerTypeDataAtCusror(base64Content);
-            return retVal;
+            return this.ocx.InsertInnerTypeDataAtCusror(base64Content);
         }
         
         /// <summary>
@@ -2494,8 +2463,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertInnerTypeDataAtParagraphBegin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertInnerTypeDataAtParagraphBegin(base64Content, paragraphID);
-            return retVal;
+            return this.ocx.InsertInnerTypeDataAtParagraphBegin(base64Content, paragraphID);
         }
         
         /// <summary>
@@ -2516,8 +2484,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ModifyImageByImageAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ModifyImageByImageAliasName(imageAliasName, jpegImgContentBase64, bClearUndoHistory);
-            return retVal;
+            return this.ocx.ModifyImageByImageAliasName(imageAliasName, jpegImgContentBase64, bClearUndoHistory);
         }
         
         /// <summary>
@@ -2527,8 +2494,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetAllImageAliasNameList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetAllImageAliasNameList();
-            return retVal;
+            return this.ocx.GetAllImageAliasNameList();
         }
         
         /// <summary>
@@ -2558,8 +2524,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBindingElementTextContext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetBindingElementTextContext(zhuYuanNo, iDX);
-            return retVal;
+            return this.ocx.GetBindingElementTextContext(zhuYuanNo, iDX);
         }
         
         /// <summary>
@@ -2569,8 +2534,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertEnter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InsertEnter();
-            return retVal;
+            return this.ocx.InsertEnter();
         }
         
         /// <summary>
@@ -2580,8 +2544,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertTextW", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.InsertTextW(value);
-            return retVal;
+            return this.ocx.InsertTextW(value);
         }
         
         /// <summary>
@@ -2592,8 +2555,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ElementErrorList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ElementErrorList(ref errorList);
-            return retVal;
+            return this.ocx.ElementErrorList(ref errorList);
         }
         
         /// <summary>
@@ -2604,8 +2566,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LocatePositon", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.LocatePositon(locateType, theID, aliasCode);
-            return retVal;
+            return this.ocx.LocatePositon(locateType, theID, aliasCode);
         }
         
         /// <summary>
@@ -2656,8 +2617,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBuildVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetBuildVersion();
-            return retVal;
+            return this.ocx.GetBuildVersion();
         }
         
         /// <summary>
@@ -2679,8 +2639,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Append_CombinToOne_EmrDoc_NewpageNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Append_CombinToOne_EmrDoc_NewpageNo(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
-            return retVal;
+            return this.ocx.Append_CombinToOne_EmrDoc_NewpageNo(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
         }
         
         /// <summary>
@@ -2690,8 +2649,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportXml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ExportXml(readableMode);
-            return retVal;
+            return this.ocx.ExportXml(readableMode);
         }
         
         /// <summary>
@@ -2702,8 +2660,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertBasicElementAtCusror", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertBasicElementAtCusror(basicElementID, manualSetElementAliasName, basicElementAliasName, notAllowDelete, readOnlyMode, isBinding, manualReflashByID, notAllowChangePropertyInEmrDoc, out addedElementAliasCode);
-            return retVal;
+            return this.ocx.InsertBasicElementAtCusror(basicElementID, manualSetElementAliasName, basicElementAliasName, notAllowDelete, readOnlyMode, isBinding, manualReflashByID, notAllowChangePropertyInEmrDoc, out addedElementAliasCode);
         }
         
         /// <summary>
@@ -2713,8 +2670,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertBasicElementAtParagraphBegin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertBasicElementAtParagraphBegin(basicElementID, manualSetElementAliasName, basicElementAliasName, notAllowDelete, readOnlyMode, isBinding, manualReflashByID, notAllowChangePropertyInEmrDoc, paragraphID, out addedElementAliasCode);
-            return retVal;
+            return this.ocx.InsertBasicElementAtParagraphBegin(basicElementID, manualSetElementAliasName, basicElementAliasName, notAllowDelete, readOnlyMode, isBinding, manualReflashByID, notAllowChangePropertyInEmrDoc, paragraphID, out addedElementAliasCode);
         }
         
         /// <summary>
@@ -2725,8 +2681,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertBasicElementAtParagraphEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertBasicElementAtParagraphEnd(basicElementID, manualSetElementAliasName, basicElementAliasName, notAllowDelete, readOnlyMode, isBinding, manualReflashByID, notAllowChangePropertyInEmrDoc, paragraphID, out addedElementAliasCode);
-            return retVal;
+            return this.ocx.InsertBasicElementAtParagraphEnd(basicElementID, manualSetElementAliasName, basicElementAliasName, notAllowDelete, readOnlyMode, isBinding, manualReflashByID, notAllowChangePropertyInEmrDoc, paragraphID, out addedElementAliasCode);
         }
         
         /// <summary>
@@ -2736,8 +2691,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertPureTextAtCusror", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertPureTextAtCusror(pureTextStr);
-            return retVal;
+            return this.ocx.InsertPureTextAtCusror(pureTextStr);
         }
         
         /// <summary>
@@ -2747,8 +2701,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertPureTextAtParagraphBegin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertPureTextAtParagraphBegin(pureTextStr, paragraphID);
-            return retVal;
+            return this.ocx.InsertPureTextAtParagraphBegin(pureTextStr, paragraphID);
         }
         
         /// <summary>
@@ -2758,8 +2711,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertPureTextAtParagraphEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertPureTextAtParagraphEnd(pureTextStr, paragraphID);
-            return retVal;
+            return this.ocx.InsertPureTextAtParagraphEnd(pureTextStr, paragraphID);
         }
         
         /// <summary>
@@ -2769,8 +2721,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertComplexElementAtCusror", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertComplexElementAtCusror(complexElementID, notAllowDelete, isBinding, notAllowChangePropertyInEmrDoc);
-            return retVal;
+            return this.ocx.InsertComplexElementAtCusror(complexElementID, notAllowDelete, isBinding, notAllowChangePropertyInEmrDoc);
         }
         
         /// <summary>
@@ -2780,8 +2731,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertComplexElementAtParagraphBegin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertComplexElementAtParagraphBegin(complexElementID, notAllowDelete, isBinding, notAllowChangePropertyInEmrDoc, paragraphID);
-            return retVal;
+            return this.ocx.InsertComplexElementAtParagraphBegin(complexElementID, notAllowDelete, isBinding, notAllowChangePropertyInEmrDoc, paragraphID);
         }
         
         /// <summary>
@@ -2791,8 +2741,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertComplexElementAtParagraphEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertComplexElementAtParagraphEnd(complexElementID, notAllowDelete, isBinding, notAllowChangePropertyInEmrDoc, paragraphID);
-            return retVal;
+            return this.ocx.InsertComplexElementAtParagraphEnd(complexElementID, notAllowDelete, isBinding, notAllowChangePropertyInEmrDoc, paragraphID);
         }
         
         /// <summary>
@@ -2802,8 +2751,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertSmallTempAtCusror", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertSmallTempAtCusror(smallTempID);
-            return retVal;
+            return this.ocx.InsertSmallTempAtCusror(smallTempID);
         }
         
         /// <summary>
@@ -2813,8 +2761,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertSmallTempAtParagraphBegin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertSmallTempAtParagraphBegin(smallTempID, paragraphID);
-            return retVal;
+            return this.ocx.InsertSmallTempAtParagraphBegin(smallTempID, paragraphID);
         }
         
         /// <summary>
@@ -2824,8 +2771,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertSmallTempAtParagraphEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertSmallTempAtParagraphEnd(smallTempID, paragraphID);
-            return retVal;
+            return this.ocx.InsertSmallTempAtParagraphEnd(smallTempID, paragraphID);
         }
         
         /// <summary>
@@ -2836,8 +2782,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentParagraphID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCurrentParagraphID();
-            return retVal;
+            return this.ocx.GetCurrentParagraphID();
         }
         
         /// <summary>
@@ -2847,8 +2792,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetBasicElementTextByIdAndAliasCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SetBasicElementTextByIdAndAliasCode(elementID, elementAliasCode, elementText);
-            return retVal;
+            return this.ocx.SetBasicElementTextByIdAndAliasCode(elementID, elementAliasCode, elementText);
         }
         
         /// <summary>
@@ -2869,8 +2813,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBasicElementTextByIdAndAliasCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetBasicElementTextByIdAndAliasCode(elementID, elementAliasCode, out basicElementPureText);
-            return retVal;
+            return this.ocx.GetBasicElementTextByIdAndAliasCode(elementID, elementAliasCode, out basicElementPureText);
         }
         
         /// <summary>
@@ -2880,8 +2823,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetComplexElementTextByIdAndAliasCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetComplexElementTextByIdAndAliasCode(elementID, elementAliasCode, out elementPureText);
-            return retVal;
+            return this.ocx.GetComplexElementTextByIdAndAliasCode(elementID, elementAliasCode, out elementPureText);
         }
         
         /// <summary>
@@ -2891,8 +2833,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBasicElementTextByIdAndAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetBasicElementTextByIdAndAliasName(elementID, elementAliasName, out basicElementPureText);
-            return retVal;
+            return this.ocx.GetBasicElementTextByIdAndAliasName(elementID, elementAliasName, out basicElementPureText);
         }
         
         /// <summary>
@@ -2922,8 +2863,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsEmrImeStarted", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.IsEmrImeStarted();
-            return retVal;
+            return this.ocx.IsEmrImeStarted();
         }
         
         /// <summary>
@@ -2933,8 +2873,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PerformDirectPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.PerformDirectPrint();
-            return retVal;
+            return this.ocx.PerformDirectPrint();
         }
         
         /// <summary>
@@ -2944,8 +2883,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetAllBasicElementIDAliasCodeAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetAllBasicElementIDAliasCodeAliasName(basicElementType);
-            return retVal;
+            return this.ocx.GetAllBasicElementIDAliasCodeAliasName(basicElementType);
         }
         
         /// <summary>
@@ -2955,8 +2893,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentInnerPageNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCurrentInnerPageNo();
-            return retVal;
+            return this.ocx.GetCurrentInnerPageNo();
         }
         
         /// <summary>
@@ -2966,8 +2903,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportToDocFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ExportToDocFile(targetDocFile);
-            return retVal;
+            return this.ocx.ExportToDocFile(targetDocFile);
         }
         
         /// <summary>
@@ -2988,8 +2924,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadBasicElementTextByAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ReadBasicElementTextByAliasName(basicElementAliasName, out basicElementText);
-            return retVal;
+            return this.ocx.ReadBasicElementTextByAliasName(basicElementAliasName, out basicElementText);
         }
         
         /// <summary>
@@ -2999,8 +2934,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EmrDocEditorMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.EmrDocEditorMode();
-            return retVal;
+            return this.ocx.EmrDocEditorMode();
         }
         
         /// <summary>
@@ -3011,8 +2945,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("setEditorMainMenuItemVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.setEditorMainMenuItemVisible(mainMenuItemName, bVisible);
-            return retVal;
+            return this.ocx.setEditorMainMenuItemVisible(mainMenuItemName, bVisible);
         }
         
         /// <summary>
@@ -3022,8 +2955,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PerformMainMenuClick", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.PerformMainMenuClick(mainMenuItemName);
-            return retVal;
+            return this.ocx.PerformMainMenuClick(mainMenuItemName);
         }
         
         /// <summary>
@@ -3033,8 +2965,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("setEditorToolbarButtonVisibe", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.setEditorToolbarButtonVisibe(toolbarButtonName, bVisible);
-            return retVal;
+            return this.ocx.setEditorToolbarButtonVisibe(toolbarButtonName, bVisible);
         }
         
         /// <summary>
@@ -3045,8 +2976,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveDocContentBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SaveDocContentBase64(bSaveStructurData, checkEmrDocValid, out success, bClearUnDo);
-            return retVal;
+            return this.ocx.SaveDocContentBase64(bSaveStructurData, checkEmrDocValid, out success, bClearUnDo);
         }
         
         /// <summary>
@@ -3076,8 +3006,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PerformSave", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.PerformSave();
-            return retVal;
+            return this.ocx.PerformSave();
         }
         
         /// <summary>
@@ -3087,8 +3016,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PerformPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.PerformPrint();
-            return retVal;
+            return this.ocx.PerformPrint();
         }
         
         /// <summary>
@@ -3139,8 +3067,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTotalPageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetTotalPageCount();
-            return retVal;
+            return this.ocx.GetTotalPageCount();
         }
         
         /// <summary>
@@ -3150,8 +3077,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CalcStructRate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CalcStructRate();
-            return retVal;
+            return this.ocx.CalcStructRate();
         }
         
         /// <summary>
@@ -3161,8 +3087,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetParaInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetParaInfo();
-            return retVal;
+            return this.ocx.GetParaInfo();
         }
         
         /// <summary>
@@ -3172,8 +3097,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LocateToPara", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.LocateToPara(paraID);
-            return retVal;
+            return this.ocx.LocateToPara(paraID);
         }
         
         /// <summary>
@@ -3224,8 +3148,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Set_PageHeaderData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Set_PageHeaderData(theDocFilePosType, thePageHeadFooter_DataInfo);
-            return retVal;
+            return this.ocx.Set_PageHeaderData(theDocFilePosType, thePageHeadFooter_DataInfo);
         }
         
         /// <summary>
@@ -3235,8 +3158,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertInputElementToDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.InsertInputElementToDoc(newInputElementID, newInputElementAliasName, initStr, bReadOnly, bNotAllowDelete, bNotAllowModiInEmrDoc);
-            return retVal;
+            return this.ocx.InsertInputElementToDoc(newInputElementID, newInputElementAliasName, initStr, bReadOnly, bNotAllowDelete, bNotAllowModiInEmrDoc);
         }
         
         /// <summary>
@@ -3246,8 +3168,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBasicElementAliasNameList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetBasicElementAliasNameList(basicElementType);
-            return retVal;
+            return this.ocx.GetBasicElementAliasNameList(basicElementType);
         }
         
         /// <summary>
@@ -3257,8 +3178,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadFromRtfFie", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.LoadFromRtfFie(rtfFileName);
-            return retVal;
+            return this.ocx.LoadFromRtfFie(rtfFileName);
         }
         
         /// <summary>
@@ -3268,8 +3188,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveEmrDocHeaderContentToFlie", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SaveEmrDocHeaderContentToFlie(targetFileName);
-            return retVal;
+            return this.ocx.SaveEmrDocHeaderContentToFlie(targetFileName);
         }
         
         /// <summary>
@@ -3279,8 +3198,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveEmrDocHeaderContentToBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SaveEmrDocHeaderContentToBase64();
-            return retVal;
+            return this.ocx.SaveEmrDocHeaderContentToBase64();
         }
         
         /// <summary>
@@ -3321,8 +3239,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DocHadEditInXiuDing", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.DocHadEditInXiuDing();
-            return retVal;
+            return this.ocx.DocHadEditInXiuDing();
         }
         
         /// <summary>
@@ -3332,8 +3249,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SearchText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.SearchText(aSearData, arvseoMatchCase, arvseoDown, arvseoWholeWord);
-            return retVal;
+            return this.ocx.SearchText(aSearData, arvseoMatchCase, arvseoDown, arvseoWholeWord);
         }
         
         /// <summary>
@@ -3353,8 +3269,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReplaceText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ReplaceText(aSearData, aNewData, arvseoMatchCase, arvseoDown, arvseoWholeWord, aReplaceAll);
-            return retVal;
+            return this.ocx.ReplaceText(aSearData, aNewData, arvseoMatchCase, arvseoDown, arvseoWholeWord, aReplaceAll);
         }
         
         /// <summary>
@@ -3364,8 +3279,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CurSeleText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.CurSeleText();
-            return retVal;
+            return this.ocx.CurSeleText();
         }
         
         /// <summary>
@@ -3375,8 +3289,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFormCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetFormCount();
-            return retVal;
+            return this.ocx.GetFormCount();
         }
         
         /// <summary>
@@ -3387,8 +3300,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("TryConnectElementDB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.TryConnectElementDB(elementDB_ConnStr, bIsMacRz, dataFilePath, renZhengSrv_IP, renZhengSrv_Port);
-            return retVal;
+            return this.ocx.TryConnectElementDB(elementDB_ConnStr, bIsMacRz, dataFilePath, renZhengSrv_IP, renZhengSrv_Port);
         }
         
         /// <summary>
@@ -3409,8 +3321,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Show_EmrDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Show_EmrDoc(theDocFilePosType, theDocFileInfo, theZhuYuanNo, theDocID, theDocName, bAllowEdit, strNotAllowEditMsg, bAllowSaveAs, bAllowExport, allowPrint, strNotAllowPrintMsg, aAliasNameAndValue, bIsXiuDingMode, theXiuDingPeopleID, theXiuDingPeopleName, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeadFooter_DataInfo, theDocClearPrint, theFirstPageNo, thePaperFaceOperation, bSaveStructDataToDb, theTargetDbAdoConnectingStr, theTargetTableName_Emr_DOCSTRUCT, theTargetTableName_EMR_DOCPARATEXT, emrDocEditorBrowseMode);
-            return retVal;
+            return this.ocx.Show_EmrDoc(theDocFilePosType, theDocFileInfo, theZhuYuanNo, theDocID, theDocName, bAllowEdit, strNotAllowEditMsg, bAllowSaveAs, bAllowExport, allowPrint, strNotAllowPrintMsg, aAliasNameAndValue, bIsXiuDingMode, theXiuDingPeopleID, theXiuDingPeopleName, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeadFooter_DataInfo, theDocClearPrint, theFirstPageNo, thePaperFaceOperation, bSaveStructDataToDb, theTargetDbAdoConnectingStr, theTargetTableName_Emr_DOCSTRUCT, theTargetTableName_EMR_DOCPARATEXT, emrDocEditorBrowseMode);
         }
         
         /// <summary>
@@ -3421,8 +3332,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Show_CombinToOne_EmrDoc_Init", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Show_CombinToOne_EmrDoc_Init(theZhuYuanNo, bAllowSaveAs, bAllowExport, allowPrint, aAliasNameAndValue, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeaderDataPosType, thePageHeadFooter_DataInfo, theDocClearPrint, theFirstPageNo, thePaperFaceOperation, emrDocEditorBrowseMode);
-            return retVal;
+            return this.ocx.Show_CombinToOne_EmrDoc_Init(theZhuYuanNo, bAllowSaveAs, bAllowExport, allowPrint, aAliasNameAndValue, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeaderDataPosType, thePageHeadFooter_DataInfo, theDocClearPrint, theFirstPageNo, thePaperFaceOperation, emrDocEditorBrowseMode);
         }
         
         /// <summary>
@@ -3432,8 +3342,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Append_CombinToOne_EmrDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Append_CombinToOne_EmrDoc(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
-            return retVal;
+            return this.ocx.Append_CombinToOne_EmrDoc(docID, docName, theDocFileInfo, theDocFilePosType, hasPrinted);
         }
         
         /// <summary>
@@ -3443,8 +3352,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Show_TempDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Show_TempDoc(theDocFileInfo, theDocFilePosType, theDocID, theDocName, bAllowEdit, bAllowSaveAs, bAllowExport, aAliasNameAndValue, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeadFooter_DataInfo);
-            return retVal;
+            return this.ocx.Show_TempDoc(theDocFileInfo, theDocFilePosType, theDocID, theDocName, bAllowEdit, bAllowSaveAs, bAllowExport, aAliasNameAndValue, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right, thePaperMarginMM_Top, thePaperMarginMM_Bottom, theHeaderTopMargin, thePageHeadFooter_DataInfo);
         }
         
         /// <summary>
@@ -3454,8 +3362,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Show_PageHeaderDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Show_PageHeaderDoc(theDocFileInfo, theDocFilePosType, theDocID, theDocName, bAllowEdit, bAllowSaveAs, bAllowExport, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right);
-            return retVal;
+            return this.ocx.Show_PageHeaderDoc(theDocFileInfo, theDocFilePosType, theDocID, theDocName, bAllowEdit, bAllowSaveAs, bAllowExport, thePaperMMWidth, thePaperMMHeight, thePortraitOrientation, thePaperMarginMM_Left, thePaperMarginMM_Right);
         }
         
         /// <summary>
@@ -3465,8 +3372,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("TryCheck_EmrDoc_Valid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.TryCheck_EmrDoc_Valid();
-            return retVal;
+            return this.ocx.TryCheck_EmrDoc_Valid();
         }
         
         /// <summary>
@@ -3476,8 +3382,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRTFData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetRTFData();
-            return retVal;
+            return this.ocx.GetRTFData();
         }
         
         /// <summary>
@@ -3487,8 +3392,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPureTextData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetPureTextData();
-            return retVal;
+            return this.ocx.GetPureTextData();
         }
         
         /// <summary>
@@ -3498,8 +3402,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StructQueryDefine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.StructQueryDefine(splitStr, xmlDefine);
-            return retVal;
+            return this.ocx.StructQueryDefine(splitStr, xmlDefine);
         }
         
         /// <summary>
@@ -3509,8 +3412,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Show_RecordMp3File_UI", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.Show_RecordMp3File_UI(targetMp3File);
-            return retVal;
+            return this.ocx.Show_RecordMp3File_UI(targetMp3File);
         }
         
         /// <summary>
@@ -3530,8 +3432,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetElementTextByAliasName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SetElementTextByAliasName(aliasNameAndValue);
-            return retVal;
+            return this.ocx.SetElementTextByAliasName(aliasNameAndValue);
         }
         
         /// <summary>
@@ -3541,8 +3442,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Switch_EmrDocEditorMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.Switch_EmrDocEditorMode(newMode);
-            return retVal;
+            return this.ocx.Switch_EmrDocEditorMode(newMode);
         }
         
         /// <summary>
@@ -3552,8 +3452,7 @@ namespace AxBDEmrProj1 {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetEditorFontInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SetEditorFontInfo(editorHangJianJu, editorFontName, editorFontSize);
-            return retVal;
+            return this.ocx.SetEditorFontInfo(editorHangJianJu, editorFontName, editorFontSize);
         }
         
         /// <summary>
