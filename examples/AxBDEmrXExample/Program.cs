@@ -67,9 +67,9 @@ static class Program
 
             // Pages and paper
             ax.Set_EmrEditor_PaperParam(148, 210, 1, 15, 15, 20, 20, 8, 0, 1, 0);
-            int w = 0, h = 0, l = 0, t = 0, r = 0, b = 0, ht = 0, po = 0, fo = 0;
-            ax.GetPaperInfo(ref w, ref h, ref l, ref t, ref r, ref b, ref ht, ref po, ref fo);
-            Console.WriteLine("GetPaperInfo -> " + w + "x" + h + " mm, margins " + l + "/" + t + "/" + r + "/" + b + ", pages " + ax.GetTotalPageCount());
+            int paperWidth = 0, paperHeight = 0, leftMargin = 0, topMargin = 0, rightMargin = 0, bottomMargin = 0, headerTopMargin = 0, portraitOrientation = 0, paperFaceOperation = 0;
+            ax.GetPaperInfo(ref paperWidth, ref paperHeight, ref leftMargin, ref topMargin, ref rightMargin, ref bottomMargin, ref headerTopMargin, ref portraitOrientation, ref paperFaceOperation);
+            Console.WriteLine("GetPaperInfo -> " + paperWidth + "x" + paperHeight + " mm, margins " + leftMargin + "/" + topMargin + "/" + rightMargin + "/" + bottomMargin + ", pages " + ax.GetTotalPageCount());
 
             // Custom properties
             ax.SetCustomProperty("Ward", "3 East");
